@@ -1,0 +1,7 @@
+namespace FendeNor.TX.OpenAPI.SDK.Models
+{
+    public class ApplyAliExpressRequest
+    {
+        public string Account { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace FendeNor.TX.OpenAPI.SDK.Models
+{
+    public class ApplyMerchantResponse
+    {
+        public long MerchantId { get; set; }
+    }
+}
