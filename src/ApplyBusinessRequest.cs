@@ -5,7 +5,7 @@ namespace FendeNor.TX.OpenAPI.SDK.Models
     /// <summary>
     /// 业务牌照申请请求参数
     /// </summary>
-    public class ApplyBusinessRequest
+    public partial class ApplyBusinessRequest
     {
         /// <summary>商户ID</summary>
         public long? MerchantId { get; set; }

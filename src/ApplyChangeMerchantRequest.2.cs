@@ -1,47 +1,19 @@
 using System;
-using System.Collections.Generic;
 
 namespace FendeNor.TX.OpenAPI.SDK.Models
 {
-    public class ApplyChangeMerchantRequest
+    public partial class ApplyChangeMerchantPersonalRequest
     {
-        public long? MerchantId { get; set; }
-        public string UniqueCode { get; set; }
-        public string Name { get; set; }
-        public string EnName { get; set; }
-        public string Email { get; set; }
-        public string Phone { get; set; }
-        public List<long> FileIds { get; set; }
-
-        public ApplyChangeMerchantPersonalRequest Personal { get; set; }
-        public ApplyChangeMerchantCompanyRequest Company { get; set; }
-
-        public string Attach { get; set; }
-    }
-
-    public class ApplyChangeMerchantPersonalRequest
-    {
+        /// <summary>证件开始时间</summary>
         public DateTime? CertStartTime { get; set; }
+
+        /// <summary>证件结束时间</summary>
         public DateTime? CertEndTime { get; set; }
-        public DateTime? Birthday { get; set; }
-        public string Address { get; set; }
-        public string EnAddress { get; set; }
-        public string CertAddress { get; set; }
-        public string CertSignOrganization { get; set; }
     }
 
-    public class ApplyChangeMerchantCompanyRequest
+    public partial class ApplyChangeMerchantCompanyRequest
     {
+        /// <summary>证件结束时间</summary>
         public DateTime? CertExpireTime { get; set; }
-        public string BusinessAddress { get; set; }
-        public string EnBusinessAddress { get; set; }
-        public string Postcode { get; set; }
-        public string PersonScopeName { get; set; }
-        public string OfficialWebsite { get; set; }
-    }
-
-    public class ApplyChangeMerchantResponse
-    {
-        public long? ApplyChangeMerchantId { get; set; }
     }
 }

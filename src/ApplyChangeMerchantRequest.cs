@@ -44,7 +44,7 @@ namespace FendeNor.TX.OpenAPI.SDK.Models
         public DateTime? CertExpireTime { get; set; }
     }
 
-    public class ApplyChangeMerchantPersonalRequest
+    public partial class ApplyChangeMerchantPersonalRequest
     {
         /// <summary>出生日期</summary>
         public DateTime? Birthday { get; set; }
@@ -61,7 +61,7 @@ namespace FendeNor.TX.OpenAPI.SDK.Models
         public string CertSignOrganization { get; set; }
     }
 
-    public class ApplyChangeMerchantCompanyRequest
+    public partial class ApplyChangeMerchantCompanyRequest
     {
         /// <summary>经营地址</summary>
         public string? BusinessAddress { get; set; }

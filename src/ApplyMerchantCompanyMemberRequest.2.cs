@@ -1,54 +1,22 @@
-using System.Collections.Generic;
 using System;
 
 namespace FendeNor.TX.OpenAPI.SDK.Models
 {
-    public class ApplyMerchantCompanyMemberRequest
+    public partial class ApplyMerchantCompanyMemberRequest
     {
-        public string Name { get; set; }
-
-        public int? IdTypeCode { get; set; }
-
-        public string IdNumber { get; set; }
-
-        public decimal? ShareholdingRatio { get; set; }
-
-        public int? CompanyMemberTypeCode { get; set; }
-
-        public string CertAddress { get; set; }
-
-        public string Address { get; set; }
-
-        public string AddressEn { get; set; }
-
-        public string CertSignOrganization { get; set; }
-
-        public List<long> FileIds { get; set; }
-
-        public DateTime? CertStartTime { get; set; }
-
+        /// <summary>证件结束时间</summary>
         public DateTime? CertEndTime { get; set; }
 
-        public string CountryCode { get; set; }
-
-        public DateTime? Birthday { get; set; }
-
-        public string PostalCode { get; set; }
-
+        /// <summary>省编码</summary>
         public string ProvinceCode { get; set; }
-        
-        public string ProvinceName { get; set; }
-        
-        public string CityCode { get; set; }
-        
-        public string CityName { get; set; }
 
-        public string FirstName { get; set; }
-        
-        public string LastName { get; set; }
-        
-        public string FirstNameEn { get; set; }
-        
-        public string LastNameEn { get; set; }
+        /// <summary>省名称</summary>
+        public string ProvinceName { get; set; }
+
+        /// <summary>市编码</summary>
+        public string CityCode { get; set; }
+
+        /// <summary>市名称</summary>
+        public string CityName { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace FendeNor.TX.OpenAPI.SDK.Models
     /// <summary>
     /// 企业商户列席成员请求参数
     /// </summary>
-    public class ApplyMerchantCompanyMemberRequest
+    public partial class ApplyMerchantCompanyMemberRequest
     {
         /// <summary>姓名</summary>
         public string Name { get; set; }

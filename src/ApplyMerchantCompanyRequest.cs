@@ -6,7 +6,7 @@ namespace FendeNor.TX.OpenAPI.SDK.Models
     /// <summary>
     /// 企业商户入驻请求参数
     /// </summary>
-    public class ApplyMerchantCompanyRequest
+    public partial class ApplyMerchantCompanyRequest
     {
         /// <summary>成立时间</summary>
         public DateTime? RegisterTime { get; set; }

@@ -1,36 +1,13 @@
 using System;
-using System.Collections.Generic;
 
 namespace FendeNor.TX.OpenAPI.SDK.Models
 {
-    public class ApplyMerchantPersonalRequest
+    public partial class ApplyMerchantPersonalRequest
     {
-        public int? GenderCode { get; set; }
-
-        public DateTime? Birthday { get; set; }
-
+        /// <summary>证件开始时间</summary>
         public DateTime? CertStartTime { get; set; }
 
+        /// <summary>证件结束时间</summary>
         public DateTime? CertEndTime { get; set; }
-
-        public string CertAddress { get; set; }
-
-        public string CertSignOrganization { get; set; }
-
-        public string Address { get; set; }
-
-        public string AddressEn { get; set; }
-
-        public string PostalCode { get; set; }
-
-        public string FirstName { get; set; }
-        
-        public string LastName { get; set; }
-        
-        public string FirstNameEn { get; set; }
-        
-        public string LastNameEn { get; set; }
-
-        public List<long> FileIds { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace FendeNor.TX.OpenAPI.SDK.Models
     /// <summary>
     /// 个人商户入驻请求参数
     /// </summary>
-    public class ApplyMerchantPersonalRequest
+    public partial class ApplyMerchantPersonalRequest
     {
         /// <summary>性别</summary>
         public int? GenderCode { get; set; }

@@ -93,5 +93,7 @@ namespace FendeNor.TX.OpenAPI.SDK.Models
 
     public class RegisterPayeeResponse 
     {
+        /// <summary>收款人ID</summary>
+        public long? PayeeId { get; set; }
     }
 }

@@ -1,8 +1,0 @@
-namespace FendeNor.TX.OpenAPI.SDK.Models
-{
-    public class ApplyBusinessResponse
-    {
-        public long? ApplyBusinessId { get; set; }
-    }
-
-}

@@ -1,7 +1,0 @@
-namespace FendeNor.TX.OpenAPI.SDK.Models
-{
-    public class ApplyDouyinGlobalRequest
-    {
-        public string Account { get; set; }
-    }
-}

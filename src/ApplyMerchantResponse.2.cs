@@ -1,7 +1,0 @@
-namespace FendeNor.TX.OpenAPI.SDK.Models
-{
-    public class ApplyMerchantResponse
-    {
-        public long MerchantId { get; set; }
-    }
-}
