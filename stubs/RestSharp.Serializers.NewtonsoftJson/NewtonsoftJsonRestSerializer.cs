@@ -7,7 +7,7 @@ namespace RestSharp.Serializers.NewtonsoftJson
     /// <summary>
     /// 以 Newtonsoft.Json 读写 JSON 的序列化器
     /// </summary>
-    public class JsonNetSerializer : IRestSerializer, ISerializer, IDeserializer
+    public class NewtonsoftJsonRestSerializer : IRestSerializer, ISerializer, IDeserializer
     {
         /// <summary>请求内容类型</summary>
         public ContentType ContentType { get; set; } = ContentType.Json;
@@ -40,12 +40,12 @@ namespace RestSharp.Serializers.NewtonsoftJson
     /// <summary>
     /// RestSharp 序列化配置扩展
     /// </summary>
-    public static class RestClientExtensions
+    public static class NewtonsoftJsonExtensions
     {
         /// <summary>改用 Newtonsoft.Json 读写 JSON</summary>
         public static SerializerConfig UseNewtonsoftJson(this SerializerConfig config)
         {
-            return config.UseSerializer(() => new JsonNetSerializer());
+            return config.UseSerializer(() => new NewtonsoftJsonRestSerializer());
         }
     }
 }
