@@ -22,7 +22,7 @@ namespace FendeNor.TX.OpenAPI.SDK.Tests
             var port = FreePort();
             Address = $"http://127.0.0.1:{port}";
             var dll = Path.Combine(AppContext.BaseDirectory, "TxServer.dll");
-            _process = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" --urls {Address}") { RedirectStandardOutput = true });
+            _process = Process.Start("dotnet", $"\"{dll}\" --urls {Address}");
             var deadline = DateTime.UtcNow.AddSeconds(30);
             while (true)
             {
