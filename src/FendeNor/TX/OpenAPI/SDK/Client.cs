@@ -222,7 +222,7 @@ namespace FendeNor.TX.OpenAPI.SDK
             {
                 Method = Method.Post
             };
-            req.AddFile("file", request.File, request.FileName, ContentType.FormUrlEncoded);
+            req.AddFile("file", request.File, request.FileName, ContentType.Binary);
             req.AddParameter("FileName", request.FileName); //文件名
             req.AddParameter("FileTypeCode", request.FileTypeCode.GetValueOrDefault()); //素材类型
             return await ExecuteAsync<UploadFileResponse>(req);
