@@ -83,10 +83,7 @@ namespace FendeNor.TX.OpenAPI.SDK
 
         private async Task<Result<T>> ExecuteAsync<T>(string url, Method method, object? data = null)
         {
-            var req = new RestRequest(url, Method.Post)
-            {
-                Method = method
-            };
+            var req = new RestRequest(url, method);
             if (data != null)
             {
                 //JSON数据
@@ -98,10 +95,7 @@ namespace FendeNor.TX.OpenAPI.SDK
 
         private async Task<Result> ExecuteAsync(string url, Method method, object? data = null, Dictionary<string, string>? headers = null)
         {
-            var req = new RestRequest(url, Method.Post)
-            {
-                Method = method
-            };
+            var req = new RestRequest(url, method);
             if (headers != null)
             {
                 foreach (var item in headers)
@@ -218,10 +212,7 @@ namespace FendeNor.TX.OpenAPI.SDK
         /// <summary>通过字节数据上传</summary>
         public async Task<Result<UploadFileResponse>> UploadFileAsync(UploadFileByteRequest request)
         {
-            var req = new RestRequest($"{_options.FileGateway}/api/file/uploadfile", Method.Post)
-            {
-                Method = Method.Post
-            };
+            var req = new RestRequest($"{_options.FileGateway}/api/file/uploadfile", Method.Post);
             req.AddFile("file", request.File, request.FileName, ContentType.Binary);
             req.AddParameter("FileName", request.FileName); //文件名
             req.AddParameter("FileTypeCode", request.FileTypeCode.GetValueOrDefault()); //素材类型
